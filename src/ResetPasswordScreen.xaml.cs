@@ -1,3 +1,4 @@
+using System.Net.Mail;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -15,6 +16,8 @@ namespace PWManager
         /// </summary>
         private void ResetBtn_Click(object sender, RoutedEventArgs e)
         {
+            using (var client = new SmtpClient())
+                client.Send(new MailMessage { To = { Email.Text }, Subject = "Password reset" });
         }
     }
 }
